@@ -1,5 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
+using GooglePlayGames;
 
 
 
@@ -21,6 +22,10 @@ public class GoogleScript : MonoBehaviour {
 
 	Camera MyCam3;
 	GameObject  GameSettings;
+
+	// The codes as the scene set them, filled by SetAllCodes: index 0 is LB_1 and ACH_1.
+	string[] LB_Codes;
+	string[] ACH_Codes;
 
 
 	 /// <summary>
@@ -196,34 +201,54 @@ public class GoogleScript : MonoBehaviour {
 
 	// Use this for initialization
 	void Start () {
-	
+		AchievementUnlockedSource = SetUpEngineAudioSource(AchievementUnlocked);
 	}
 
 	void Awake () {
-
-		
+		SetAllCodes();
 	}
 	
 	// Update is called once per frame
 	void Update () {
-
+		if (TryLoginNow) {
+			TryLoginNow = false;
+			PlayGamesPlatform.Instance.Authenticate((bool success) => {
+				if (success) CheckAchievements();
+			});
+		}
+		if (TryLogoutNow) {
+			TryLogoutNow = false;
+			PlayGamesPlatform.Instance.SignOut();
+		}
+		if (SendScore) {
+			SendScore = false;
+			SendScoresNow();
+		}
+		if (UnlockAchievement) {
+			UnlockAchievement = false;
+			UnlockAchievementNow(ACH_Unlock_ID);
+		}
 	}
 
 	public  void SendScoresNow()
 	{
-
-
+		for (int i = 0; i < LB_Codes.Length; i++)
+			if (LB_Codes[i] != "")
+				PlayGamesPlatform.Instance.ReportScore(saves.LB_Scores[i], LB_Codes[i], (bool success) => {});
 	}
 
+	// ID 1 is ACH_1.
 	public  void UnlockAchievementNow(int ID)
 	{
-
+		saves.ACH_Earned[ID - 1] = true;
+		PlayGamesPlatform.Instance.ReportProgress(ACH_Codes[ID - 1], 100.0, (bool success) => {
+			if (success) UnlockAchievementSound();
+		});
 	}
 
 	public  void UnlockAchievementSound()
 	{
-		
-
+		AchievementUnlockedSource.Play();
 	}
 	
 	
@@ -234,16 +259,22 @@ public class GoogleScript : MonoBehaviour {
 
 	public  void CheckAchievements()
 	{
-
-
+		for (int i = 0; i < ACH_Codes.Length; i++)
+			if (saves.ACH_Earned[i] && ACH_Codes[i] != "")
+				PlayGamesPlatform.Instance.ReportProgress(ACH_Codes[i], 100.0, (bool success) => {});
 	}
 	
 	
 	
 	public void SetAllCodes()
 	{
-		
-
+		LB_Codes = new string[] { LB_1, LB_2, LB_3, LB_4, LB_5, LB_6, LB_7, LB_8, LB_9, LB_10,
+			LB_11, LB_12, LB_13, LB_14, LB_15, LB_16, LB_17, LB_18, LB_19, LB_20 };
+		ACH_Codes = new string[] { ACH_1, ACH_2, ACH_3, ACH_4, ACH_5, ACH_6, ACH_7, ACH_8, ACH_9, ACH_10,
+			ACH_11, ACH_12, ACH_13, ACH_14, ACH_15, ACH_16, ACH_17, ACH_18, ACH_19, ACH_20,
+			ACH_21, ACH_22, ACH_23, ACH_24, ACH_25, ACH_26, ACH_27, ACH_28, ACH_29, ACH_30,
+			ACH_31, ACH_32, ACH_33, ACH_34, ACH_35, ACH_36, ACH_37, ACH_38, ACH_39, ACH_40,
+			ACH_41, ACH_42, ACH_43, ACH_44, ACH_45, ACH_46 };
 	}
 
 
