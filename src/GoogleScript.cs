@@ -177,7 +177,7 @@ public class GoogleScript : MonoBehaviour {
 		/// Builds a non-looping source for the clip at volume vol, which Unity clamps to 0..1;
 		/// starting playback is left to the caller.
 		/// </summary>
-		AudioSource SetUpEngineAudioSource(AudioClip clip, float vol=0.5f) {
+		AudioSource SetUpAudioSource(AudioClip clip, float vol=0.5f) {
 		// Camera.main is the camera tagged MainCamera; with none it is null and this line throws.
 		// Each call adds another AudioSource to that camera, so call it once per clip and keep the
 		// returned source.
@@ -201,7 +201,7 @@ public class GoogleScript : MonoBehaviour {
 
 	// Use this for initialization
 	void Start () {
-		AchievementUnlockedSource = SetUpEngineAudioSource(AchievementUnlocked);
+		AchievementUnlockedSource = SetUpAudioSource(AchievementUnlocked);
 	}
 
 	void Awake () {
